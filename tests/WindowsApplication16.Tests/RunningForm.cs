@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace WindowsApplication16.Tests
+{
+	// Starts the program as its Main does, on a thread of its own, and runs the tests' steps on
+	// that form's thread, as its buttons would.
+	sealed class RunningForm : IDisposable
+	{
+		public readonly Form2 Form;
+		readonly Thread thread;
+
+		public RunningForm()
+		{
+			MethodInfo main = typeof(Form2).Assembly.GetType("WindowsApplication16.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+			thread = new Thread(() => main.Invoke(null, null));
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			for (int attempt = 0; Form == null; attempt++)
+			{
+				Assert(attempt < 200, "Form2 did not come up");
+				Thread.Sleep(50);
+				Form = OpenForms().OfType<Form2>().FirstOrDefault();
+				// Form2_Load ends by adding the first row: until then the form is still loading.
+				if (Form != null && Field<System.Data.DataSet>("ds").Tables[0].Rows.Count == 0)
+					Form = null;
+			}
+			Run(() => Application.DoEvents());
+		}
+
+		public static List<Form> OpenForms()
+		{
+			return Application.OpenForms.Cast<Form>().ToList();
+		}
+
+		public T Field<T>(string name)
+		{
+			return (T)typeof(Form2).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+		}
+
+		public void Run(Action step)
+		{
+			Form.Invoke(step);
+		}
+
+		public void Click(string button)
+		{
+			Run(() => Field<Button>(button).PerformClick());
+		}
+
+		// Clicks the button and, while its handler waits on a modal dialog, hands that dialog to answer.
+		public void ClickAnswering(string button, Action<Form> answer)
+		{
+			Run(() =>
+			{
+				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += (sender, e) =>
+				{
+					Form dialog = OpenForms().FirstOrDefault(form => form.Modal);
+					if (dialog == null)
+						return;
+					timer.Stop();
+					answer(dialog);
+				};
+				timer.Start();
+				Field<Button>(button).PerformClick();
+				timer.Stop();
+			});
+		}
+
+		public void Dispose()
+		{
+			if (Form != null)
+				Run(() => Form.Close());
+			thread.Join(10000);
+		}
+
+		static void Assert(bool condition, string message)
+		{
+			if (!condition)
+				throw new TimeoutException(message);
+		}
+	}
+}
