@@ -190,6 +190,18 @@ namespace WindowsApplication16
 			panel4.AutoScrollPosition = new Point(0,System.Convert.ToInt32(textBox11.Text));
 			
 			Font fontgr = new Font("MS UI Gothic",10,System.Drawing.FontStyle.Bold);
+
+			//目盛の数字を描画する
+			for(int q=10; q<1500; q=q+100)
+			{
+				if(q==10)gg1_m.DrawString("0",fontgr,Brushes.Black,2.0f,0.0f);
+				else gg1_m.DrawString(Convert.ToString((q-10)/10),fontgr,Brushes.Blue,q-9,0.0f);
+			}
+			for(int r=10; r<2500; r=r+100)
+			{
+				if(r==10)gg1_p_y.DrawString("0",fontgr,Brushes.Black,0.0f,0.0f);
+				else gg1_p_y.DrawString(Convert.ToString((r-10)/10),fontgr,Brushes.Red,0.0f,r-7);
+			}
 			
 			Pen gPen = new Pen(Color.Gray);
 			gPen.Width = 1;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -44,7 +45,16 @@ namespace WindowsApplication16.Tests
 
 		public void Run(Action step)
 		{
-			Form.Invoke(step);
+			// A failure is carried back here rather than thrown through Invoke, which under Mono
+			// leaves the form's thread stuck.
+			ExceptionDispatchInfo failure = null;
+			Form.Invoke((Action)(() =>
+			{
+				try { step(); }
+				catch (Exception exception) { failure = ExceptionDispatchInfo.Capture(exception); }
+			}));
+			if (failure != null)
+				failure.Throw();
 		}
 
 		public void Click(string button)
@@ -54,6 +64,12 @@ namespace WindowsApplication16.Tests
 
 		// Clicks the button and, while its handler waits on a modal dialog, hands that dialog to answer.
 		public void ClickAnswering(string button, Action<Form> answer)
+		{
+			Answering(() => Field<Button>(button).PerformClick(), answer);
+		}
+
+		// Runs the step and, while it waits on a modal dialog, hands that dialog to answer.
+		public void Answering(Action step, Action<Form> answer)
 		{
 			Run(() =>
 			{
@@ -67,9 +83,31 @@ namespace WindowsApplication16.Tests
 					answer(dialog);
 				};
 				timer.Start();
-				Field<Button>(button).PerformClick();
+				step();
 				timer.Stop();
 			});
+		}
+
+		// Answers a file dialog: types the path into its file name box and presses the button.
+		public static Action<Form> FileName(string path, string button)
+		{
+			return dialog =>
+			{
+				List<Control> controls = AllControls(dialog);
+				controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				controls.OfType<Button>().First(found => found.Text.Replace("&", "") == button).PerformClick();
+			};
+		}
+
+		static List<Control> AllControls(Control parent)
+		{
+			var controls = new List<Control>();
+			foreach (Control child in parent.Controls)
+			{
+				controls.Add(child);
+				controls.AddRange(AllControls(child));
+			}
+			return controls;
 		}
 
 		public void Dispose()
