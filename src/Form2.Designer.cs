@@ -811,10 +811,14 @@ namespace WindowsApplication16
 			{
 				// ページ設定
 				printDocument1.DefaultPageSettings = pPrintSet;
+				// プレビュー前の PrintController
+				System.Drawing.Printing.PrintController vController = printDocument1.PrintController;
 				// 画面にプレビュー
 				printPreviewDialog1.Document = printDocument1;
 				// プレビュー画面表示
 				printPreviewDialog1.ShowDialog();
+				// プレビューの PrintController を元に戻す
+				printDocument1.PrintController = vController;
 			}
 			// 印刷プレビューボタン失敗のとき
 			catch(Exception)

@@ -99,7 +99,7 @@ namespace WindowsApplication16.Tests
 			};
 		}
 
-		static List<Control> AllControls(Control parent)
+		public static List<Control> AllControls(Control parent)
 		{
 			var controls = new List<Control>();
 			foreach (Control child in parent.Controls)
