@@ -33,6 +33,7 @@ namespace WindowsApplication16.Tests
 		{
 			string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
 			DateTime started = DateTime.Now.AddSeconds(-1);
+			string error = null;
 			using (var running = new RunningForm())
 			{
 				RowEditingTests.SetRow(running, "12", "20", "PRINTEDROW");
@@ -40,8 +41,9 @@ namespace WindowsApplication16.Tests
 				RowEditingTests.SetRow(running, "12", "40", "SKIPPEDROW");
 				running.ClickAnswering("button3", ShowAndClose);
 				running.Run(() => running.Field<ComboBox>("comboBox1").SelectedItem = "PDF");
-				running.Click("button4");
+				running.ClickAnswering("button4", dialog => { error = dialog.Text + " " + string.Join(" ", RunningForm.AllControls(dialog).Select(control => control.Text)); dialog.Close(); });
 			}
+			Assert.Null(error);
 			string text = "";
 			for (int attempt = 0; attempt < 60 && !text.Contains("PRINTEDROW"); attempt++)
 			{

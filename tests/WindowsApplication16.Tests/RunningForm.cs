@@ -18,6 +18,7 @@ namespace WindowsApplication16.Tests
 		public RunningForm()
 		{
 			MethodInfo main = typeof(Form2).Assembly.GetType("WindowsApplication16.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+			List<Form> earlier = OpenForms();
 			thread = new Thread(() => main.Invoke(null, null));
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
@@ -25,7 +26,9 @@ namespace WindowsApplication16.Tests
 			{
 				Assert(attempt < 200, "Form2 did not come up");
 				Thread.Sleep(50);
-				Form = OpenForms().OfType<Form2>().FirstOrDefault();
+				// A form of an earlier test may still be closing; a form whose handle its thread has
+				// not made yet would run the steps on this thread.
+				Form = OpenForms().OfType<Form2>().FirstOrDefault(form => !earlier.Contains(form) && form.InvokeRequired);
 				// Form2_Load ends by adding the first row: until then the form is still loading.
 				if (Form != null && Field<System.Data.DataSet>("ds").Tables[0].Rows.Count == 0)
 					Form = null;
