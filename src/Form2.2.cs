@@ -322,6 +322,7 @@ namespace WindowsApplication16
 							gazou1,gazou2,
 							//イメージのサイズ
 							wf * img_add.Width,hf * img_add.Height);
+						img_add.Dispose();
 
 					}
 					//横書きをフォントごと出力！

@@ -4,7 +4,8 @@
  * layout sheets carrying a 10-pixel grid and every row's image and text, and two ruler strips. The
  * sheet's panel and the ruler panels are scrolled to the computed pixel point, so the rulers line
  * up with the sheet. Everything runs inside one try block, so any parse, file or drawing failure
- * stops the rest silently, including disposing the graphics and the closing call to button7_Click.
+ * stops the rest, including disposing the sheet graphics and the closing call to button7_Click, and
+ * shows the failure's message.
  */
 using System;
 using System.Drawing;
@@ -22,9 +23,8 @@ namespace WindowsApplication16
 		/// </summary>
 		private void button8_Click(object sender, System.EventArgs e)
 		{
-			// The warning does not return. With an empty box execution goes on, the row fields
-			// below are still assigned, and the int.Parse calls then throw into the empty catch.
-			if(textBox1.Text == "" | textBox2.Text == "")MessageBox.Show("座標を入力してください","注意",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+			// With an empty box the warning ends the handler before the row is written.
+			if(textBox1.Text == "" | textBox2.Text == ""){MessageBox.Show("座標を入力してください","注意",MessageBoxButtons.OK,MessageBoxIcon.Warning);return;}
 			try
 			{
 				// The grid's row index is used directly as an index into dv, which assumes the
@@ -433,15 +433,17 @@ namespace WindowsApplication16
 //ビットマップを作成し、pictureBox1.Imageに指定
 			System.Drawing.Bitmap bmp = new 
 			System.Drawing.Bitmap(pictureBox1.ClientSize.Width, pictureBox1.ClientSize.Height);
-			// A fresh bitmap sized to the box's current client area replaces the previous image.
-			// Grid drawing reaches 1500 by 2500 pixels, and anything past the bitmap's edge is
-			// clipped.
+			// A fresh bitmap sized to the box's current client area replaces the previous image,
+			// which is released first. Grid drawing reaches 1500 by 2500 pixels, and anything past
+			// the bitmap's edge is clipped.
+			pictureBox1.Image.Dispose();
 			pictureBox1.Image = bmp;
 
 			System.Drawing.Bitmap bmp1 = new 
 			System.Drawing.Bitmap(pictureBox2.ClientSize.Width, pictureBox2.ClientSize.Height);
 			// pictureBox2 gets a second, identical sheet. Every drawing call below is issued to
 			// both gra and gra1.
+			pictureBox2.Image.Dispose();
 			pictureBox2.Image = bmp1;
 
 			//ビットマップのGraphicsオブジェクトを取得
@@ -459,6 +461,7 @@ namespace WindowsApplication16
 			// and to 0 on y, so its labels line up with the sheet's columns.
 			System.Drawing.Bitmap bmp2 = new 
 			System.Drawing.Bitmap(pictureBox3.ClientSize.Width, pictureBox3.ClientSize.Height);
+			pictureBox3.Image.Dispose();
 			pictureBox3.Image = bmp2;
 
 			//ビットマップのGraphicsオブジェクトを取得
@@ -472,6 +475,7 @@ namespace WindowsApplication16
 			// labels line up with the sheet's rows.
 			System.Drawing.Bitmap bmp3 = new 
 			System.Drawing.Bitmap(pictureBox4.ClientSize.Width, pictureBox4.ClientSize.Height);
+			pictureBox4.Image.Dispose();
 			pictureBox4.Image = bmp3;
 
 			//ビットマップのGraphicsオブジェクトを取得
@@ -512,6 +516,9 @@ namespace WindowsApplication16
 				else gra3.DrawString(str2,bitmap_font,System.Drawing.Brushes.Red,0,j4-7);
 				
 			}
+			// Both rulers are drawn: release their graphics.
+			gra2.Dispose();
+			gra3.Dispose();
 
 			// Three line weights: gray 1-pixel lines every 10 pixels (one unit), blue 2-pixel
 			// lines every 50, and black 2-pixel lines every 100.
@@ -626,6 +633,14 @@ namespace WindowsApplication16
 			{
 				for (int i = 0; i < count; i++)
 				{
+					// A row added by 行追加 and never set has no converted point: drawing ends there
+					// quietly, without adding another row.
+					if(dataGrid1[i,16].ToString() == "")
+					{
+						gra.Dispose();
+						gra1.Dispose();
+						return;
+					}
 					// Cell 15 holds a colour name, resolved with Color.FromName.
 					System.Drawing.SolidBrush brush1 = new System.Drawing.SolidBrush(System.Drawing.Color.FromName(dataGrid1[i,15].ToString())); 
 					// Cell 8 holds the font size, parsed as a float, so "10.5" is accepted.
@@ -660,6 +675,7 @@ namespace WindowsApplication16
 						// rows paint over earlier ones.
 						gra.DrawImage(img,img_int1,img_int2,w_num * img.Width,h_num * img.Height);//１８
 						gra1.DrawImage(img,img_int1,img_int2,w_num * img.Width,h_num * img.Height);//１８
+						img.Dispose();
 					}
 
 					// Cell 14 chooses the writing direction. A value other than "横書き" or "縦書き"
@@ -1363,8 +1379,7 @@ namespace WindowsApplication16
 
 			catch (Exception exp)
 			{
-			
-
+				MessageBox.Show(exp.Message);
 			}
 		
 

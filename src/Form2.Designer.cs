@@ -455,6 +455,7 @@ namespace WindowsApplication16
 						float t6 = float.Parse(t4.ToString());
 						// 画像描画メソッド
 						e.Graphics.DrawImage(Gazou,x,y,t5*Gazou.Width,t6*Gazou.Height);
+						Gazou.Dispose();
 					}
 
 					// 横書き

@@ -41,7 +41,7 @@ namespace WindowsApplication16.Tests
 				RowEditingTests.SetRow(running, "12", "40", "SKIPPEDROW");
 				running.ClickAnswering("button3", ShowAndClose);
 				running.Run(() => running.Field<ComboBox>("comboBox1").SelectedItem = "PDF");
-				running.ClickAnswering("button4", dialog => { error = dialog.Text + " " + string.Join(" ", RunningForm.AllControls(dialog).Select(control => control.Text)); dialog.Close(); });
+				running.ClickAnswering("button4", dialog => { error = RunningForm.Describe(dialog); dialog.Close(); });
 			}
 			Assert.Null(error);
 			string text = "";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -98,6 +99,7 @@ namespace WindowsApplication16.Tests
 				running.Run(() =>
 				{
 					DataView dv = running.Field<DataView>("dv");
+					Assert.Equal(2, dv.Count);
 					Assert.Equal("えお", dv[0]["入力文字"]);
 					Assert.Equal("410", dv[0]["変換ｘ"]);
 					Assert.Equal(0, CountPixels(running, "pictureBox1", new Rectangle(128, 208, 40, 20), IsRed));
@@ -204,15 +206,42 @@ namespace WindowsApplication16.Tests
 		}
 
 		[Fact]
-		public void SettingWithoutACoordinateWarns()
+		public void SettingWithoutACoordinateWarnsAndLeavesTheRowAsItWas()
 		{
 			using (var running = new RunningForm())
 			{
-				running.Run(() => running.Field<TextBox>("textBox1").Text = "");
-				string caption = null;
-				running.ClickAnswering("button8", dialog => { caption = dialog.Text; dialog.Close(); });
-				Assert.Equal("注意", caption);
-				running.Run(() => Assert.Equal(1, running.Field<DataView>("dv").Count));
+				running.Run(() =>
+				{
+					running.Field<TextBox>("textBox1").Text = "";
+					running.Field<RichTextBox>("richTextBox1").Text = "あいう";
+				});
+				var captions = new List<string>();
+				running.ClickAnswering("button8", dialog => { captions.Add(dialog.Text); dialog.Close(); });
+				Assert.Equal(new[] { "注意" }, captions);
+				running.Run(() =>
+				{
+					DataView dv = running.Field<DataView>("dv");
+					Assert.Equal(1, dv.Count);
+					Assert.Equal("0", dv[0]["印刷座標（ｘ）"]);
+					Assert.Equal("", dv[0]["入力文字"]);
+				});
+			}
+		}
+
+		[Fact]
+		public void SettingARowWhoseImageCannotBeReadShowsTheError()
+		{
+			using (var running = new RunningForm())
+			{
+				running.Run(() =>
+				{
+					running.Field<TextBox>("textBox1").Text = "12";
+					running.Field<TextBox>("textBox2").Text = "20";
+					running.Field<TextBox>("textBox8").Text = Path.Combine(Path.GetTempPath(), "missing-" + Guid.NewGuid().ToString("N") + ".png");
+				});
+				string shown = null;
+				running.ClickAnswering("button8", dialog => { shown = RunningForm.Describe(dialog); dialog.Close(); });
+				Assert.NotNull(shown);
 			}
 		}
 

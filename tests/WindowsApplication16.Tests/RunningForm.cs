@@ -60,9 +60,19 @@ namespace WindowsApplication16.Tests
 				failure.Throw();
 		}
 
+		// Clicks the button; a dialog its handler shows fails the step instead of leaving it waiting.
 		public void Click(string button)
 		{
-			Run(() => Field<Button>(button).PerformClick());
+			string shown = null;
+			ClickAnswering(button, dialog => { shown = Describe(dialog); dialog.Close(); });
+			if (shown != null)
+				throw new InvalidOperationException("Unexpected dialog: " + shown);
+		}
+
+		// The dialog's caption and the texts of its controls.
+		public static string Describe(Form dialog)
+		{
+			return dialog.Text + " " + string.Join(" ", AllControls(dialog).Select(control => control.Text));
 		}
 
 		// Clicks the button and, while its handler waits on a modal dialog, hands that dialog to answer.
@@ -71,19 +81,21 @@ namespace WindowsApplication16.Tests
 			Answering(() => Field<Button>(button).PerformClick(), answer);
 		}
 
-		// Runs the step and, while it waits on a modal dialog, hands that dialog to answer.
+		// Runs the step and, while it waits on a modal dialog, hands that dialog to answer: each
+		// dialog once, so a further one is answered too rather than left waiting.
 		public void Answering(Action step, Action<Form> answer)
 		{
 			Run(() =>
 			{
 				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				var answered = new List<Form>();
 				timer.Tick += (sender, e) =>
 				{
-					Form dialog = OpenForms().FirstOrDefault(form => form.Modal);
-					if (dialog == null)
-						return;
-					timer.Stop();
-					answer(dialog);
+					foreach (Form dialog in OpenForms().Where(form => form.Modal && !answered.Contains(form)))
+					{
+						answered.Add(dialog);
+						answer(dialog);
+					}
 				};
 				timer.Start();
 				step();
