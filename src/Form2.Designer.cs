@@ -428,9 +428,9 @@ namespace WindowsApplication16
 			try
 			{
 				//	Bindcontext　DataGridの行数
-				int BM = this.BindingContext[dv].Count;
+				int count = this.BindingContext[dv].Count;
 				// DataGrid分繰り返します
-				for(int I=0; I < BM; I++)
+				for(int I=0; I < count; I++)
 					// 印刷するを判定
 					if(dataGrid1[I,6].ToString() == "印刷する")
 				{

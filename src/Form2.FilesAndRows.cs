@@ -154,7 +154,7 @@ namespace WindowsApplication16
 			{
 				 ds.ReadXml(openFileDialog1.FileName, XmlReadMode.Auto);
 				
-				button_Click(sender, e);
+				DrawLayout(sender, e);
 				//最後の行を表示する
 				BindingContext[dv].Position = BindingContext[dv].Count -1;
 				DispPosition();
@@ -162,7 +162,7 @@ namespace WindowsApplication16
 			}
 
 		}
-		private void button_Click(object sender, System.EventArgs e)
+		private void DrawLayout(object sender, System.EventArgs e)
 		{
 			pictureBox1.Refresh();
 			panel1.Controls.Add(pictureBox1);
@@ -211,9 +211,9 @@ namespace WindowsApplication16
 			blackPen.Width =2;
 			blackPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
-			Pen redPen = new Pen(Color.Blue);
-			redPen.Width =2;
-			redPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			Pen bluePen = new Pen(Color.Blue);
+			bluePen.Width =2;
+			bluePen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
 			//
 			//目盛を描画する
@@ -233,12 +233,12 @@ namespace WindowsApplication16
 			//縦横軸を描画する
 			for(int q=10; q<1500; q=q+50) //縦線
 			{
-				gg1.DrawLine(redPen,q,10,q,2500);
-				gg1_p.DrawLine(redPen,q,10,q,2500);
+				gg1.DrawLine(bluePen,q,10,q,2500);
+				gg1_p.DrawLine(bluePen,q,10,q,2500);
 				for(int r=10; r<1495; r=r+50) //横線
 				{
-					gg1.DrawLine(redPen,10,r,1500,r);
-					gg1_p.DrawLine(redPen,10,r,1500,r);
+					gg1.DrawLine(bluePen,10,r,1500,r);
+					gg1_p.DrawLine(bluePen,10,r,1500,r);
 				}
 		
 
@@ -590,10 +590,10 @@ namespace WindowsApplication16
 		private void button9_Click(object sender, System.EventArgs e)
 		{
 			try{//現在の行を削除する
-				int getn = dataGrid1.CurrentRowIndex;//現在の座標
+				int current = dataGrid1.CurrentRowIndex;//現在の行インデクス
 				
 				/// 引数で指定した行を削除する
-				dv.Delete(getn);
+				dv.Delete(current);
 
 				//現在の行（一番下の行）を表示する
 				BindingContext[dv].Position = BindingContext[dv].Count -1;

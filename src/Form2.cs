@@ -149,12 +149,12 @@ namespace WindowsApplication16
                 }                
             }
 
-            int row = this.BindingContext[dv].Count;
+            int count = this.BindingContext[dv].Count;
 
             /*テキストの書き込み*/
             if (textBox1.Text != "")
             {
-                for (int i = 0; i < row; i++)
+                for (int i = 0; i < count; i++)
                 {
                     SolidBrush myBrush = new System.Drawing.SolidBrush(Color.FromName(dataGrid1[i, 15].ToString()));
                     float size = System.Convert.ToSingle(dataGrid1[i,8].ToString());
@@ -459,19 +459,19 @@ namespace WindowsApplication16
             string font = (e.Index > -1) ? combo.Items[e.Index].ToString() : combo.Text;
 
             // 項目を描画するためのフォント
-            Font FontSamle = new Font(font, combo.Font.Size);
+            Font FontSample = new Font(font, combo.Font.Size);
 
             // 項目を描画するための描画ブラシ
             System.Drawing.Brush myBrush = new SolidBrush(e.ForeColor);
 
             // 項目描画位置と項目サイズを計算
-            float heightOffset = (e.Bounds.Height - e.Graphics.MeasureString(font, FontSamle).Height) / 2;
+            float heightOffset = (e.Bounds.Height - e.Graphics.MeasureString(font, FontSample).Height) / 2;
 
             // 文字列を描画
-            e.Graphics.DrawString(font, FontSamle, myBrush, e.Bounds.X, e.Bounds.Y + heightOffset);
+            e.Graphics.DrawString(font, FontSample, myBrush, e.Bounds.X, e.Bounds.Y + heightOffset);
 
             // メモリ解放
-            FontSamle.Dispose();
+            FontSample.Dispose();
             myBrush.Dispose();
 
             e.DrawFocusRectangle();
