@@ -168,24 +168,23 @@ namespace WindowsApplication16
 			panel1.Controls.Add(pictureBox1);
 			Controls.Add(panel1);
 			base.SetStyle(ControlStyles.ResizeRedraw, true);
-			pictureBox1.Image = pictureBox1.Image;
-			Bitmap sss = new Bitmap(pictureBox1.ClientSize.Width,pictureBox1.ClientSize.Height);
-			pictureBox1.Image = sss;
-			Bitmap sss1 = new Bitmap(pictureBox2.ClientSize.Width, pictureBox2.ClientSize.Height);
-			pictureBox2.Image = sss1;
+			Bitmap bmp = new Bitmap(pictureBox1.ClientSize.Width,pictureBox1.ClientSize.Height);
+			pictureBox1.Image = bmp;
+			Bitmap bmp1 = new Bitmap(pictureBox2.ClientSize.Width, pictureBox2.ClientSize.Height);
+			pictureBox2.Image = bmp1;
 			Graphics gg1 = Graphics.FromImage(pictureBox1.Image);
 
 			panel2.AutoScrollPosition = new Point(System.Convert.ToInt32(textBox10.Text),System.Convert.ToInt32(textBox11.Text));
 			
 			Graphics gg1_p = Graphics.FromImage(pictureBox2.Image);
 
-			Bitmap rrr = new Bitmap(pictureBox3.ClientSize.Width,pictureBox3.ClientSize.Height);
-			pictureBox3.Image = rrr;
+			Bitmap bmp2 = new Bitmap(pictureBox3.ClientSize.Width,pictureBox3.ClientSize.Height);
+			pictureBox3.Image = bmp2;
 			Graphics gg1_m = Graphics.FromImage(pictureBox3.Image);
 			panel3.AutoScrollPosition = new Point(System.Convert.ToInt32(textBox10.Text),0);
 
-			Bitmap ppp = new Bitmap(pictureBox4.ClientSize.Width,pictureBox4.ClientSize.Height);
-			pictureBox4.Image = ppp;
+			Bitmap bmp3 = new Bitmap(pictureBox4.ClientSize.Width,pictureBox4.ClientSize.Height);
+			pictureBox4.Image = bmp3;
 			Graphics gg1_p_y = Graphics.FromImage(pictureBox4.Image);
 			panel4.AutoScrollPosition = new Point(0,System.Convert.ToInt32(textBox11.Text));
 			

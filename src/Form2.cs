@@ -41,16 +41,16 @@ namespace WindowsApplication16
             /*縦横の棒線書き込み*/
             Bitmap bmp = new Bitmap(this.pictureBox1.ClientSize.Width, this.pictureBox1.ClientSize.Height);
             pictureBox1.Image = bmp;
-            Bitmap bbmp = new Bitmap(this.pictureBox2.ClientSize.Width, this.pictureBox2.ClientSize.Height);
+            Bitmap bmp1 = new Bitmap(this.pictureBox2.ClientSize.Width, this.pictureBox2.ClientSize.Height);
             pictureBox2.Image = bmp;
             Graphics g = Graphics.FromImage(pictureBox1.Image);
             Graphics h = Graphics.FromImage(pictureBox2.Image);
 
-            Bitmap baba = new Bitmap(this.pictureBox3.ClientSize.Width, this.pictureBox3.ClientSize.Height);
-            pictureBox3.Image = baba;
+            Bitmap bmp2 = new Bitmap(this.pictureBox3.ClientSize.Width, this.pictureBox3.ClientSize.Height);
+            pictureBox3.Image = bmp2;
             Graphics j = Graphics.FromImage(pictureBox3.Image);
-            Bitmap bubu = new Bitmap(this.pictureBox4.ClientSize.Width, this.pictureBox4.ClientSize.Height);
-            pictureBox4.Image = bubu;
+            Bitmap bmp3 = new Bitmap(this.pictureBox4.ClientSize.Width, this.pictureBox4.ClientSize.Height);
+            pictureBox4.Image = bmp3;
             Graphics l = Graphics.FromImage(pictureBox4.Image);
             Font font6 = new Font("MS UI Gothic", 10, System.Drawing.FontStyle.Bold);           
 
