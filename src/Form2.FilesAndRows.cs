@@ -202,9 +202,9 @@ namespace WindowsApplication16
 				else gg1_p_y.DrawString(Convert.ToString((r-10)/10),fontgr,Brushes.Red,0.0f,r-7);
 			}
 			
-			Pen gPen = new Pen(Color.Gray);
-			gPen.Width = 1;
-			gPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			Pen grayPen = new Pen(Color.Gray);
+			grayPen.Width = 1;
+			grayPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
 			Pen blackPen = new Pen(Color.Black);
 			blackPen.Width =2;
@@ -219,13 +219,13 @@ namespace WindowsApplication16
 			//
 			for(int q=10; q<1500; q=q+10) //縦線
 			{
-				gg1.DrawLine(gPen,q,10,q,2500);
-				gg1_p.DrawLine(gPen,q,10,q,2500);
+				gg1.DrawLine(grayPen,q,10,q,2500);
+				gg1_p.DrawLine(grayPen,q,10,q,2500);
 
 				for(int r=10;r<2500; r=r+10) //横線
 				{
-					gg1.DrawLine(gPen,10,r,1500,r);
-					gg1_p.DrawLine(gPen,10,r,1500,r);
+					gg1.DrawLine(grayPen,10,r,1500,r);
+					gg1_p.DrawLine(grayPen,10,r,1500,r);
 				}
 			}
 

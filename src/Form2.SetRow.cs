@@ -522,25 +522,25 @@ namespace WindowsApplication16
 
 			// Three line weights: gray 1-pixel lines every 10 pixels (one unit), blue 2-pixel
 			// lines every 50, and black 2-pixel lines every 100.
-			System.Drawing.Pen pen0 = new System.Drawing.Pen(System.Drawing.Color.Gray);
-			pen0.Width = 1;
-			pen0.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			System.Drawing.Pen grayPen = new System.Drawing.Pen(System.Drawing.Color.Gray);
+			grayPen.Width = 1;
+			grayPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
-			System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Black);
-			pen.Width = 2;
-			pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			System.Drawing.Pen blackPen = new System.Drawing.Pen(System.Drawing.Color.Black);
+			blackPen.Width = 2;
+			blackPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
 			//青
-			System.Drawing.Pen pen2 = new System.Drawing.Pen(System.Drawing.Color.Blue);
-			pen2.Width = 2;
-			pen2.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			System.Drawing.Pen bluePen = new System.Drawing.Pen(System.Drawing.Color.Blue);
+			bluePen.Width = 2;
+			bluePen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 		
 			// Vertical minor lines at x = 10, 20, … 1490, each running from y = 10 to 2500, so the
 			// grid starts at the 10-pixel margin used by the conversion.
 			for(int i2=10;i2<1500;i2 += 10)
             {
-					gra.DrawLine(pen0,i2,10,i2,2500);
-					gra1.DrawLine(pen0,i2,10,i2,2500);
+					gra.DrawLine(grayPen,i2,10,i2,2500);
+					gra1.DrawLine(grayPen,i2,10,i2,2500);
 
 					// Horizontal minor lines run from x = 10 to 1500. They sit inside the vertical
 					// loop, so the full set is drawn again for every column, and the picture is
@@ -548,8 +548,8 @@ namespace WindowsApplication16
 					for(int j2=10;j2<2500;j2 += 10)
 					{
 						
-						gra.DrawLine(pen0,10,j2,1500,j2);
-						gra1.DrawLine(pen0,10,j2,1500,j2);
+						gra.DrawLine(grayPen,10,j2,1500,j2);
+						gra1.DrawLine(grayPen,10,j2,1500,j2);
 					}
 			}
 
@@ -557,14 +557,14 @@ namespace WindowsApplication16
 			// grid, so they cover it.
 			for(int i5=10;i5<1500;i5 += 50)
 			{
-				gra.DrawLine(pen2,i5,10,i5,2500);
-				gra1.DrawLine(pen2,i5,10,i5,2500);
+				gra.DrawLine(bluePen,i5,10,i5,2500);
+				gra1.DrawLine(bluePen,i5,10,i5,2500);
 
 				// Blue horizontal lines at y = 10, 60, 110 and so on, across the full width.
 				for(int j5=10;j5<2500;j5 += 50)
 				{
-					gra.DrawLine(pen2,10,j5,1500,j5);
-					gra1.DrawLine(pen2,10,j5,1500,j5);
+					gra.DrawLine(bluePen,10,j5,1500,j5);
+					gra1.DrawLine(bluePen,10,j5,1500,j5);
 				}
 
 				// The black 100-pixel lines and the labels are drawn inside every blue pass. Each
@@ -593,8 +593,8 @@ namespace WindowsApplication16
 
 					// Black vertical line at each labelled column, from the margin to the bottom
 					// of the grid.
-					gra.DrawLine(pen,i3,10,i3,2500);
-					gra1.DrawLine(pen,i3,10,i3,2500);
+					gra.DrawLine(blackPen,i3,10,i3,2500);
+					gra1.DrawLine(blackPen,i3,10,i3,2500);
 
 
 					// Row labels and black horizontal lines every 100 pixels along the sheet's
@@ -619,8 +619,8 @@ namespace WindowsApplication16
 					}
 
 					// Black horizontal line at each labelled row, across the full grid width.
-					gra.DrawLine(pen,10,i4,1500,i4);
-					gra1.DrawLine(pen,10,i4,1500,i4);
+					gra.DrawLine(blackPen,10,i4,1500,i4);
+					gra1.DrawLine(blackPen,10,i4,1500,i4);
 
 					}
 				}

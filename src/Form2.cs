@@ -74,39 +74,39 @@ namespace WindowsApplication16
                     l.DrawString(snum, font6, Brushes.Red, 0, i - 7);
             }
 
-            Pen pen2 = new Pen(Color.Gray);
-            pen2.Width = 1;                                     // 線の幅
-            pen2.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            Pen grayPen = new Pen(Color.Gray);
+            grayPen.Width = 1;                                     // 線の幅
+            grayPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
-            Pen pen3 = new Pen(Color.Black);
-            pen3.Width = 2;                                    // 線の幅
-            pen3.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            Pen blackPen = new Pen(Color.Black);
+            blackPen.Width = 2;                                    // 線の幅
+            blackPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
-            Pen pen4 = new Pen(Color.Blue);
-            pen4.Width = 2;                                   // 線の幅
-            pen4.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            Pen bluePen = new Pen(Color.Blue);
+            bluePen.Width = 2;                                   // 線の幅
+            bluePen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 
             for (int i = 10; i < 1500; i = i + 10)
             {
-                g.DrawLine(pen2, i, 10, i, 2500);
-                h.DrawLine(pen2, i, 10, i, 2500);
+                g.DrawLine(grayPen, i, 10, i, 2500);
+                h.DrawLine(grayPen, i, 10, i, 2500);
 
                 for (int a = 10; a < 2500; a = a + 10)
                 {
-                    g.DrawLine(pen2, 10, a, 1500, a);
-                    h.DrawLine(pen2, 10, a, 1500, a);
+                    g.DrawLine(grayPen, 10, a, 1500, a);
+                    h.DrawLine(grayPen, 10, a, 1500, a);
                 }
             }
 
             for (int i = 10; i < 1500; i = i + 50)
             {
-                g.DrawLine(pen4, i, 10, i, 2500);
-                h.DrawLine(pen4, i, 10, i, 2500);
+                g.DrawLine(bluePen, i, 10, i, 2500);
+                h.DrawLine(bluePen, i, 10, i, 2500);
 
                 for (int a = 10; a < 2500; a = a + 50)
                 {
-                    g.DrawLine(pen4, 10, a, 1500, a);
-                    h.DrawLine(pen4, 10, a, 1500, a);
+                    g.DrawLine(bluePen, 10, a, 1500, a);
+                    h.DrawLine(bluePen, 10, a, 1500, a);
                 }
 
                 for (int k = 10; k < 1500; k = k + 100)
@@ -125,8 +125,8 @@ namespace WindowsApplication16
                         h.DrawString(ssnum, font6, Brushes.Blue, k - 9, 0);
                     }
 
-                    g.DrawLine(pen3, k, 10, k, 2500);
-                    h.DrawLine(pen3, k, 10, k, 2500);
+                    g.DrawLine(blackPen, k, 10, k, 2500);
+                    h.DrawLine(blackPen, k, 10, k, 2500);
 
                     for (int u = 10; u < 2500; u = u + 100)
                     {
@@ -143,8 +143,8 @@ namespace WindowsApplication16
                             h.DrawString(so, font6, Brushes.Red, 0, u - 7);
                         }
 
-                        g.DrawLine(pen3, 10, u, 1500, u);
-                        h.DrawLine(pen3, 10, u, 1500, u);
+                        g.DrawLine(blackPen, 10, u, 1500, u);
+                        h.DrawLine(blackPen, 10, u, 1500, u);
                     }
                 }                
             }
