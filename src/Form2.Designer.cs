@@ -447,14 +447,10 @@ namespace WindowsApplication16
 						// 画像短かパス
 						System.Drawing.Image Gazou = System.Drawing.Image.FromFile(dataGrid1[I,18].ToString());
 						// 画像倍率
-						double t1 = int.Parse(dataGrid1[I,19].ToString());
-						double t2 = int.Parse(dataGrid1[I,20].ToString());
-						double t3 = t1/100;
-						double t4 = t2/100;
-						float t5 = float.Parse(t3.ToString());
-						float t6 = float.Parse(t4.ToString());
+						float widthRate = int.Parse(dataGrid1[I,19].ToString()) / 100f;
+						float heightRate = int.Parse(dataGrid1[I,20].ToString()) / 100f;
 						// 画像描画メソッド
-						e.Graphics.DrawImage(Gazou,x,y,t5*Gazou.Width,t6*Gazou.Height);
+						e.Graphics.DrawImage(Gazou,x,y,widthRate*Gazou.Width,heightRate*Gazou.Height);
 						Gazou.Dispose();
 					}
 

@@ -302,25 +302,19 @@ namespace WindowsApplication16
 						Image img_add = Image.FromFile(dataGrid1[i,18].ToString());
 					
 						//伸縮率%／100とすることで、伸縮率を倍率に変換します。
-						double s_suiheisuu = int.Parse(dataGrid1[i,19].ToString());
-						double s_suijyouseisuu =  int.Parse(dataGrid1[i,20].ToString());
-
-						double w = s_suiheisuu/100;
-						double h = s_suijyouseisuu/100;
-						//倍精度浮動小数点を単精度浮動小数点へ変更する
-						float wf = float.Parse(w.ToString());
-						float hf = float.Parse(h.ToString());
+						float widthRate = int.Parse(dataGrid1[i,19].ToString()) / 100f;
+						float heightRate = int.Parse(dataGrid1[i,20].ToString()) / 100f;
 						gg1.DrawImage(img_add,  
 							//イメージの表示座標
 							gazou1,gazou2,
 							//イメージのサイズ
-							wf * img_add.Width,hf * img_add.Height);
+							widthRate * img_add.Width,heightRate * img_add.Height);
 
 						gg1_p.DrawImage(img_add,  
 							//イメージの表示座標
 							gazou1,gazou2,
 							//イメージのサイズ
-							wf * img_add.Width,hf * img_add.Height);
+							widthRate * img_add.Width,heightRate * img_add.Height);
 						img_add.Dispose();
 
 					}

@@ -660,21 +660,13 @@ namespace WindowsApplication16
 
 						// Cells 19 and 20 are integer percentages: "150" gives 1.5, so a
 						// 200-pixel-wide image is drawn 300 pixels wide.
-						double w = int.Parse(dataGrid1[i,19].ToString());
-						double h = int.Parse(dataGrid1[i,20].ToString());
-
-						double iint_num3 = w / 100 ;
-						double iint_num4 = h / 100 ;
-
-						// The double scale factors become floats by formatting and reparsing the
-						// text.
-						float w_num = float.Parse(iint_num3.ToString());
-						float h_num = float.Parse(iint_num4.ToString());
+						float widthRate = int.Parse(dataGrid1[i,19].ToString()) / 100f;
+						float heightRate = int.Parse(dataGrid1[i,20].ToString()) / 100f;
 
 						// Images are drawn before the row's text, so the text overlays them. Later
 						// rows paint over earlier ones.
-						gra.DrawImage(img,img_int1,img_int2,w_num * img.Width,h_num * img.Height);//１８
-						gra1.DrawImage(img,img_int1,img_int2,w_num * img.Width,h_num * img.Height);//１８
+						gra.DrawImage(img,img_int1,img_int2,widthRate * img.Width,heightRate * img.Height);//１８
+						gra1.DrawImage(img,img_int1,img_int2,widthRate * img.Width,heightRate * img.Height);//１８
 						img.Dispose();
 					}
 
