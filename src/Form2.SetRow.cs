@@ -51,8 +51,8 @@ namespace WindowsApplication16
 				 // NumberStyles.AllowThousands alone accepts digits and group separators, so
 				 // "1,250" gives 1250. A sign or surrounding spaces throw, and the exception ends
 				 // the whole handler in the catch.
-				 int input_x  = int.Parse(textBox1.Text.ToString(), System.Globalization.NumberStyles.AllowThousands);
-				 int input_y  = int.Parse(textBox2.Text.ToString(), System.Globalization.NumberStyles.AllowThousands);
+				 int input_x  = int.Parse(textBox1.Text, System.Globalization.NumberStyles.AllowThousands);
+				 int input_y  = int.Parse(textBox2.Text, System.Globalization.NumberStyles.AllowThousands);
 
 					// Pixel position is grid units times 10 plus a 10-pixel margin, so each unit
 					// is 10 pixels and a nudge of 0.1 unit is 1 pixel. For input_x 12 with no
@@ -61,11 +61,9 @@ namespace WindowsApplication16
 					if (comboBox2.Text == "補正無し")
 					{
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 				
 					}
 
@@ -75,11 +73,9 @@ namespace WindowsApplication16
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10 + 1;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 
 					// This item text opens with a half-width "(" unlike its neighbours, and the
@@ -89,42 +85,34 @@ namespace WindowsApplication16
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10 + 2;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 					if (comboBox2.Text == "+0.3（右に０．３ずらす）")
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10 + 3;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 					if (comboBox2.Text == "+0.4（右に０．４ずらす）")
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10 + 4;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 
 					if (comboBox2.Text == "+0.5（右に０．５ずらす）")
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10 + 5;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 					
 
@@ -134,42 +122,34 @@ namespace WindowsApplication16
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 				
 					iint_num1 =  input_x * 10 + 10 - 1 ;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 					if (comboBox2.Text == "-0.2（左に０．２ずらす）")
 					{
 
 					int iint_num1;
-					string istr_num2;
 				
 					iint_num1 =  input_x * 10 + 10 - 2 ;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 					if (comboBox2.Text == "-0.3（左に０．３ずらす）")
 					{
 
 					int iint_num1;
-					string istr_num2;
 
 					iint_num1 =  input_x * 10 + 10 - 3 ;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 					if (comboBox2.Text == "-0.4（左に０．４ずらす）")
 					{
 
 					int iint_num1;
-					string istr_num2;
 				
 					iint_num1 =  input_x * 10 + 10 - 4 ;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 
 					// The largest left nudge, -5 pixels, still stays 5 pixels right of the margin
@@ -178,11 +158,9 @@ namespace WindowsApplication16
 					{
 
 					int iint_num1;
-					string istr_num2;
 				
 					iint_num1 =  input_x * 10 + 10 - 5 ;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox10.Text = istr_num2.ToString( ) ;
+					textBox10.Text = System.Convert.ToString(iint_num1);
 					}
 
 					// A quarter step is rounded to 3 pixels: input_x 12 gives 133, the same value
@@ -240,11 +218,9 @@ namespace WindowsApplication16
 						if (comboBox3.Text == "補正無し")
 					{
 					int iint_num1;
-					string istr_num2;
 
                     iint_num1 =  input_y * 10 + 10;
-					istr_num2 = System.Convert.ToString(iint_num1);
-					textBox11.Text = istr_num2.ToString( ) ;
+					textBox11.Text = System.Convert.ToString(iint_num1);
 				
 					}
 
@@ -402,8 +378,8 @@ namespace WindowsApplication16
 
 				// The converted pixel values are stored as text. The drawing loop later parses
 				// them back from grid cells 16 and 17.
-				dv[current]["変換ｘ"] = textBox10.Text.ToString( );
-				dv[current]["変換ｙ"] = textBox11.Text.ToString( );
+				dv[current]["変換ｘ"] = textBox10.Text;
+				dv[current]["変換ｙ"] = textBox11.Text;
 				dv[current]["フォント"] = comboBox6.Text;
 
 				// Commits the pending edits on the row view, so the bound grid reflects the new
