@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
-using System.Drawing.Drawing2D;
-using System.Drawing.Printing;
-using System.Globalization;
 namespace WindowsApplication16
 {
 	public partial class Form2: System.Windows.Forms.Form

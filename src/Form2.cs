@@ -1,9 +1,6 @@
 namespace WindowsApplication16
 {
     using System;
-    using System.Data;
-    using System.Data.Common;
-    using System.Data.OleDb;
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
